@@ -1,0 +1,200 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using TruyenCuaTui.Functions;
+using TruyenCuaTui.Models;
+using TruyenCuaTui.MyItems;
+using TruyenCuaTui.Views;
+
+namespace TruyenCuaTui
+{
+    public partial class frmStory : Form
+    {
+        public frmStory()
+        {
+            InitializeComponent();
+            MyFunctions.CONFIG_PATCH = Application.StartupPath.ToString() + "\\config.app";
+            MyFunctions.CONFIG_PATCH_WEBAPP = Application.StartupPath.ToString() + "\\webapp\\libs\\config_link.php";
+            MyFunctions.CONFIG_PATH_EDITOR = Application.StartupPath.ToString() + "\\resize.xml";
+            MyFunctions.CONFIG_PATH_FRM_STORY = Application.StartupPath.ToString() + "\\resize_frmStories.xml";
+            OpenFileConfig();
+        }
+        private void frmStory_Load(object sender, EventArgs e)
+        {
+            ReloadData();
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void btnCreateNew_Click(object sender, EventArgs e)
+        {
+            frmAddStory frAs = new frmAddStory();
+            frAs.ShowDialog();
+            // The add dialog sets CHECK_EDIT when it saves. Reload only then, and reset the flag.
+            if (MyFunctions.CHECK_EDIT)
+            {
+                ReloadData();
+                MyFunctions.CHECK_EDIT = false;
+            }
+        }
+        private void ReloadData()
+        {
+            // Runs off the UI thread so the query does not freeze the form; every control change
+            // goes through Invoke because the controls belong to the UI thread.
+            new Thread(delegate ()
+            {
+                try
+                {
+                    pnlMain.Invoke(new Action(() =>
+                    {
+                        pnlMain.Controls.Clear();
+                    }));
+                    DataTable data = Stories.getAll();
+                    this.Invoke(new Action(() =>
+                    {
+                        this.Text = "Danh Sách Truyện [" + MyFunctions.getIPAddress() + "]";
+                        if (data.Rows.Count > 8)
+                            this.Width = 762;
+                        else
+                            this.Width = 744;
+                    }));
+                    foreach (DataRow row in data.Rows)
+                    {
+                        itemStory item = new itemStory();
+                        item.ID_STORY = row["id"];
+                        item.NameStory = row["name"].ToString();
+                        item.NumChap = row["chapters"]?.ToString() + " chương";
+                        item.Updated_At = (DateTime)row["updated_at"];
+                        item.NAME_SLUG = row["name_slug"].ToString();
+                        item.Width = 176;
+                        item.Height = 256;
+                        pnlMain.Invoke(new Action(() =>
+                        {
+                            pnlMain.Controls.Add(item);
+                        }));
+                        
+                    }
+                }
+                catch
+                {
+                    // Any failure in the query or the row mapping lands here, including a null
+                    // updated_at failing the DateTime cast.
+                    this.Invoke(new Action(() =>
+                    {
+                        this.Text = "Mất kết nối với máy chủ...";
+                    }));
+                }
+                
+            })
+            { IsBackground = true }.Start();
+        }
+
+        private void btnReload_Click(object sender, EventArgs e)
+        {
+            ReloadData();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (MyFunctions.ACTION)
+            {
+                ReloadData();
+                MyFunctions.ACTION = false;
+            }
+            if (MyFunctions.STORY_CLICK)
+            {
+                // This is cleared before ShowDialog because the timer keeps ticking inside the
+                // modal loop and would otherwise open a second chapters form.
+                MyFunctions.STORY_CLICK = false;
+                frmChapters frmC = new frmChapters();
+                // Hidden while chapters are open, then reloaded because counts and dates may have
+                // changed.
+                this.Hide();
+                frmC.ShowDialog();
+                this.Show();
+                ReloadData();
+            }
+        }
+
+        private void OpenFileConfig()
+        {
+            // CONECTION_STRING is set only when this thread finishes reading.
+            new Thread(delegate ()
+            {
+                string Text = System.IO.File.ReadAllText(MyFunctions.CONFIG_PATCH);
+                string[] lines = Text.Split('\n');
+
+
+                string SERVER = "";
+                string DATABASE = "";
+                string USER = "";
+                string PASS = "";
+
+                // Only the first five lines are scanned, so the file needs at least five. A key is
+                // matched by substring, and its value is the text between the first and second
+                // '='.
+                for (int i = 0; i < 5; i++)
+                {
+                    if (lines[i].Contains("SERVER"))
+                    {
+                        String[] tmp = lines[i].Split('=');
+                        SERVER = lines[i].Split('=')[1];
+                    }
+                    if (lines[i].Contains("DATABASE"))
+                    {
+                        String[] tmp = lines[i].Split('=');
+                        DATABASE = lines[i].Split('=')[1];
+                    }
+                    if (lines[i].Contains("USER"))
+                    {
+                        String[] tmp = lines[i].Split('=');
+                        USER = lines[i].Split('=')[1];
+                    }
+                    if (lines[i].Contains("PASS"))
+                    {
+                        String[] tmp = lines[i].Split('=');
+                        // Splitting on '\n' leaves '\r' at the end of CRLF lines, so it is
+                        // stripped from the password.
+                        PASS = lines[i].Split('=')[1].Replace("\r", "");
+                    }
+                }
+                // Pooling is off, so every Open makes a new physical connection.
+                MyFunctions.CONECTION_STRING = "Server=" + SERVER + ";Database=" + DATABASE + ";UId=" + USER + ";Pwd=" + PASS + ";port=3306;Pooling=false;Character Set=utf8";
+            })
+            { IsBackground = true }.Start();
+            
+        }
+
+        private void btnSettingWebApp_Click(object sender, EventArgs e)
+        {
+            frmSettingWebApp frmsetting = new frmSettingWebApp();
+            frmsetting.ShowDialog();
+        }
+
+        private void btnConfigDatabase_Click(object sender, EventArgs e)
+        {
+            frmConfig frmCfg = new frmConfig();
+            frmCfg.ShowDialog();
+            ReloadData();
+        }
+
+        private void btnOpenSetting_Click(object sender, EventArgs e)
+        {
+            frmToolBar frmTb = new frmToolBar();
+            this.Hide();
+            frmTb.ShowDialog();
+            this.Show();
+        }
+
+        private void btnCheckForUpdate_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start(Application.StartupPath + "\\CheckForUpdate.exe");
+            Application.Exit();
+        }
+    }
+}
