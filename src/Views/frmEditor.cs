@@ -250,7 +250,12 @@ namespace TruyenCuaTui.Views
             if (this.Text.StartsWith("*"))
             {
                 if (MessageBox.Show("Bạn có muốn lưu chương này?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
-                    SaveChapter();
+                {
+                    // The save reaches the form through Invoke, so the form stays open until it is done.
+                    Thread save = SaveChapter();
+                    while (save.IsAlive)
+                        Application.DoEvents();
+                }
             }
         }
 
@@ -404,10 +409,10 @@ namespace TruyenCuaTui.Views
         }
 
         //Lưu chương vào data
-        private void SaveChapter()
+        private Thread SaveChapter()
         {
             //đa luồng
-            new Thread(() =>
+            Thread save = new Thread(() =>
             {
                 int IdChap = MyFunctions.CHAP_ID;
                 string content = "";
@@ -442,7 +447,9 @@ namespace TruyenCuaTui.Views
                     setStatus("lỗi");
                 }
             })
-            { IsBackground = true }.Start();
+            { IsBackground = true };
+            save.Start();
+            return save;
         }
 
         //Load data from database

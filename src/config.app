@@ -1,0 +1,4 @@
+SERVER=localhost
+DATABASE=truyencuatui
+USER=truyen
+PASS=truyen123

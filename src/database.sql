@@ -1,0 +1,20 @@
+-- Schema of the stories database (MySQL / MariaDB).
+CREATE TABLE IF NOT EXISTS stories (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  name VARCHAR(500) NOT NULL,
+  name_slug VARCHAR(500) NOT NULL,
+  chapters INT NOT NULL DEFAULT 0,
+  words INT NOT NULL DEFAULT 0,
+  updated_at DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+) DEFAULT CHARSET = utf8mb4;
+
+CREATE TABLE IF NOT EXISTS chapters (
+  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  stories_id INT NOT NULL,
+  numchap INT NOT NULL,
+  name VARCHAR(500) NOT NULL,
+  content LONGTEXT NOT NULL,
+  words INT NOT NULL DEFAULT 0,
+  height INT NOT NULL DEFAULT 0,
+  KEY (stories_id, numchap)
+) DEFAULT CHARSET = utf8mb4;
