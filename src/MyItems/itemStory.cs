@@ -12,6 +12,9 @@ namespace TruyenCuaTui.MyItems
         public itemStory()
         {
             InitializeComponent();
+            // A click opens the story and leaves the keyboard with the list, whose cards are
+            // cleared on every reload.
+            SetStyle(ControlStyles.Selectable, false);
         }
 
         public object ID_STORY { get; set; }
