@@ -1,11 +1,10 @@
 using System;
-using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 using TruyenCuaTui.Functions;
+using TruyenCuaTui.Models;
 using TruyenCuaTui.Views;
 
 // The forms share MyFunctions' static state, so the tests run one at a time.
@@ -74,32 +73,19 @@ namespace TruyenCuaTui.Tests
             timer.Start();
         }
 
-        public static DataTable Sql(string sql, params object[] values)
-        {
-            using (MySqlConnection conn = new MySqlConnection(MyFunctions.CONECTION_STRING))
-            {
-                MySqlCommand cmd = new MySqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                DataTable data = new DataTable();
-                new MySqlDataAdapter(cmd).Fill(data);
-                return data;
-            }
-        }
-
         public static object Value(string sql, params object[] values)
         {
-            return Sql(sql, values).Rows[0][0];
+            return Database.Query(sql, values).Rows[0][0];
         }
 
         // A new story with a chapter for each content, numbered from 1, made the open story.
         public static int NewStory(params string[] contents)
         {
             string name = "Truyện " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Sql("INSERT INTO stories (name, name_slug, chapters) VALUES (@p0, @p0, @p1)", name, contents.Length);
+            Database.Execute("INSERT INTO stories (name, name_slug, chapters) VALUES (@p0, @p0, @p1)", name, contents.Length);
             int id = Convert.ToInt32(Value("SELECT MAX(id) FROM stories"));
             for (int i = 0; i < contents.Length; i++)
-                Sql("INSERT INTO chapters (stories_id, numchap, name, content) VALUES (@p0, @p1, @p2, @p3)", id, i + 1, "Chap " + (i + 1), contents[i]);
+                Database.Execute("INSERT INTO chapters (stories_id, numchap, name, content) VALUES (@p0, @p1, @p2, @p3)", id, i + 1, "Chap " + (i + 1), contents[i]);
             MyFunctions.STORY_ID = id;
             MyFunctions.STORY_NAME = name;
             return id;

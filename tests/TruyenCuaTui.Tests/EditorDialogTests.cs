@@ -94,7 +94,7 @@ namespace TruyenCuaTui.Tests
             Until(() => editor.Text == "Editor - Chương 2: Chèn" && Box(editor).Text == "" && Backups().Length == 1);
             Assert.Equal(2, suggested);
             Assert.Equal(new[] { "1 Chap 1", "2 Chèn", "3 Chap 2", "4 Chap 3" },
-                Sql("SELECT numchap, name FROM chapters WHERE stories_id = @p0 ORDER BY numchap", story).Rows.Cast<System.Data.DataRow>().Select(r => r["numchap"] + " " + r["name"]));
+                Models.Database.Query("SELECT numchap, name FROM chapters WHERE stories_id = @p0 ORDER BY numchap", story).Rows.Cast<System.Data.DataRow>().Select(r => r["numchap"] + " " + r["name"]));
             Assert.Equal(4, Convert.ToInt32(Value("SELECT chapters FROM stories WHERE id = @p0", story)));
             Assert.Equal(ChapterId(story, 2), MyFunctions.CHAP_ID);
             CloseEditor(editor);

@@ -26,7 +26,7 @@ namespace TruyenCuaTui.Tests
         public void OpenShowsTextTitleCountsAndCaretWithoutAChangeMark()
         {
             int story = NewStory("Dòng một\r\nDòng hai");
-            Sql("UPDATE chapters SET height = 5 WHERE stories_id = @p0", story);
+            Models.Database.Execute("UPDATE chapters SET height = 5 WHERE stories_id = @p0", story);
             using (frmEditor editor = OpenEditor(story, 1, "Dòng một\r\nDòng hai"))
             {
                 Assert.Equal("Editor - Chương 1: Chap 1", editor.Text);
