@@ -113,11 +113,12 @@ namespace TruyenCuaTui
                 MyFunctions.STORY_CLICK = false;
                 frmChapters frmC = new frmChapters();
                 // Hidden while chapters are open, then reloaded because counts and dates may have
-                // changed.
+                // changed. That reload also shows settings saved meanwhile, so a pending ACTION is done.
                 this.Hide();
                 frmC.ShowDialog();
                 this.Show();
                 ReloadData();
+                MyFunctions.ACTION = false;
             }
         }
 

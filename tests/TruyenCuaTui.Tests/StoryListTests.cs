@@ -91,19 +91,28 @@ namespace TruyenCuaTui.Tests
                 MyFunctions.STORY_ID = 0;
                 itemStory card = Cards(list).Single(c => c.NameStory == MyFunctions.STORY_NAME);
                 string title = null;
-                int rows = 0;
+                int rows = 0, added = 0;
                 bool hidden = false;
+                Get<FlowLayoutPanel>(list, "pnlMain").ControlAdded += (s, e) => added++;
                 OnDialog<frmChapters>(c =>
                 {
                     title = c.Text;
                     rows = Get<ListView>(c, "lvChapters").Items.Count;
                     hidden = !list.Visible;
+                    // Settings saved from the editor's tool bar meanwhile ask for a reload too.
+                    MyFunctions.ACTION = true;
                     list.Text = "";
+                    added = 0;
                     c.Close();
                 });
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(card, new object[] { EventArgs.Empty });
                 Until(() => title != null && list.Visible);
                 WaitForCards(list);
+                Pump(500);
+                // One reload after the chapters close: each story once, and no card more.
+                Assert.Equal(Convert.ToInt32(Value("SELECT COUNT(*) FROM stories")), added);
+                Assert.Equal(Cards(list).Length, Cards(list).Select(c => c.ID_STORY).Distinct().Count());
+                Assert.False(MyFunctions.ACTION);
                 Assert.Equal(id, MyFunctions.STORY_ID);
                 Assert.EndsWith("[" + MyFunctions.STORY_NAME + "]", title);
                 Assert.Equal(2, rows);
