@@ -42,16 +42,23 @@ namespace TruyenCuaTui
                 MyFunctions.CHECK_EDIT = false;
             }
         }
+        // Held by a reload from its clear to its last card, so two reloads do not both clear and
+        // then both add every story.
+        private readonly object reloading = new object();
         private void ReloadData()
         {
             // Runs off the UI thread so the query does not freeze the form; every control change
             // goes through Invoke because the controls belong to the UI thread.
             new Thread(delegate ()
             {
+                lock (reloading)
                 try
                 {
                     pnlMain.Invoke(new Action(() =>
                     {
+                        // The old cards are disposed, so that their window handles are freed.
+                        foreach (Control card in pnlMain.Controls.Cast<Control>().ToArray())
+                            card.Dispose();
                         pnlMain.Controls.Clear();
                     }));
                     DataTable data = Stories.getAll();
@@ -124,9 +131,13 @@ namespace TruyenCuaTui
 
         private void OpenFileConfig()
         {
-            // CONECTION_STRING is set only when this thread finishes reading.
-            new Thread(delegate ()
+            // CONECTION_STRING is set only when this thread finishes reading, so the constructor
+            // waits for it before the first reload. Without config.app it stays unset and the list
+            // shows the lost connection.
+            Thread config = new Thread(delegate ()
             {
+                if (!System.IO.File.Exists(MyFunctions.CONFIG_PATCH))
+                    return;
                 string Text = System.IO.File.ReadAllText(MyFunctions.CONFIG_PATCH);
                 string[] lines = Text.Split('\n');
 
@@ -136,10 +147,9 @@ namespace TruyenCuaTui
                 string USER = "";
                 string PASS = "";
 
-                // Only the first five lines are scanned, so the file needs at least five. A key is
-                // matched by substring, and its value is the text between the first and second
-                // '='.
-                for (int i = 0; i < 5; i++)
+                // Only the first five lines are scanned, or fewer where the file has fewer. A key is
+                // matched by substring, and its value is the text after the first '='.
+                for (int i = 0; i < 5 && i < lines.Length; i++)
                 {
                     if (lines[i].Contains("SERVER"))
                     {
@@ -161,14 +171,15 @@ namespace TruyenCuaTui
                         String[] tmp = lines[i].Split('=');
                         // Splitting on '\n' leaves '\r' at the end of CRLF lines, so it is
                         // stripped from the password.
-                        PASS = lines[i].Split('=')[1].Replace("\r", "");
+                        PASS = lines[i].Split(new[] { '=' }, 2)[1].Replace("\r", "");
                     }
                 }
                 // Pooling is off, so every Open makes a new physical connection.
                 MyFunctions.CONECTION_STRING = "Server=" + SERVER + ";Database=" + DATABASE + ";UId=" + USER + ";Pwd=" + PASS + ";port=3306;Pooling=false;Character Set=utf8";
             })
-            { IsBackground = true }.Start();
-            
+            { IsBackground = true };
+            config.Start();
+            config.Join();
         }
 
         private void btnSettingWebApp_Click(object sender, EventArgs e)

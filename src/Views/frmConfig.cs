@@ -14,9 +14,12 @@ namespace TruyenCuaTui.Views
 
         private void frmConfig_Load(object sender, EventArgs e)
         {
+            // Without config.app the boxes start empty, and saving writes it.
+            if (!File.Exists(MyFunctions.CONFIG_PATCH))
+                return;
             foreach (string line in File.ReadAllText(MyFunctions.CONFIG_PATCH).Replace("\r", "").Split('\n'))
             {
-                string[] pair = line.Split('=');
+                string[] pair = line.Split(new[] { '=' }, 2);
                 if (pair.Length < 2)
                     continue;
                 switch (pair[0])

@@ -138,8 +138,9 @@ namespace TruyenCuaTui.Views
         // Sao chép nội dung
         private void btnCopyAll_Click(object sender, EventArgs e)
         {
-            // "Editor - Chương 5: Tên" becomes "Chương 5: Tên" plus a newline ahead of the body.
-            string title = this.Text.Replace(" [web]", "").Replace(" [edit]", "").Replace(" ✓", "").Replace("Editor - ", "") + "\n";
+            // "Editor - Chương 5: Tên", or "*Editor - ..." while unsaved, becomes "Chương 5: Tên"
+            // plus a newline ahead of the body.
+            string title = this.Text.TrimStart('*').Replace(" [web]", "").Replace(" [edit]", "").Replace(" ✓", "").Replace("Editor - ", "") + "\n";
             Clipboard.SetText($"{title}{rtxbMain.Text}");
             setStatus("sao chép");
         }
@@ -237,6 +238,8 @@ namespace TruyenCuaTui.Views
                 MyFunctions.CHAP_NAME = form.NameChapter;
                 MyFunctions.OPEN_CHAP = form.NUMCHAP;
                 ChangeName();
+                // ChangeName sets the clean title, so unsaved edits get their '*' back.
+                CheckChapter();
                 // CHECK_EDIT is a shared flag set by the dialog. It is reset after use so the next
                 // dialog starts from false.
                 MyFunctions.CHECK_EDIT = false;
@@ -543,8 +546,11 @@ namespace TruyenCuaTui.Views
             {
                 if (MessageBox.Show("Bạn có muốn lưu chương này?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                 {
-
-                    SaveChapter();
+                    // The save reads this chapter's id and text and ends before the other chapter
+                    // is loaded.
+                    Thread save = SaveChapter();
+                    while (save.IsAlive)
+                        Application.DoEvents();
                 }
             }
 
@@ -585,8 +591,11 @@ namespace TruyenCuaTui.Views
             {
                 if (MessageBox.Show("Bạn có muốn lưu chương này?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                 {
-
-                    SaveChapter();
+                    // The save reads this chapter's id and text and ends before the other chapter
+                    // is loaded.
+                    Thread save = SaveChapter();
+                    while (save.IsAlive)
+                        Application.DoEvents();
                 }
             }
 

@@ -21,6 +21,7 @@ namespace TruyenCuaTui.Tests
         {
             int story = NewStory("một", "hai");
             frmEditor editor = OpenEditor(story, 2, "hai");
+            Box(editor).Text = "hai chưa lưu";
             string shown = null;
             OnDialog<frmRenameChapter>(d =>
             {
@@ -30,7 +31,8 @@ namespace TruyenCuaTui.Tests
             });
             Call(editor, "btnRename_Click");
             Assert.Equal("2 Chap 2", shown);
-            Assert.Equal("Editor - Chương 2: Khởi đầu", editor.Text);
+            // The unsaved edit keeps its mark under the new name.
+            Assert.Equal("*Editor - Chương 2: Khởi đầu", editor.Text);
             Assert.Equal("Khởi đầu", Value("SELECT name FROM chapters WHERE id = @p0", ChapterId(story, 2)));
             Assert.False(MyFunctions.CHECK_EDIT);
             CloseEditor(editor);

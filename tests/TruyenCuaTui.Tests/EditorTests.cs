@@ -89,8 +89,13 @@ namespace TruyenCuaTui.Tests
         {
             int story = NewStory("một", "hai", "ba");
             frmEditor editor = OpenEditor(story, 2, "hai");
+            // Saving on the way: the save is done before the next chapter loads.
+            Box(editor).Text = "hai sửa";
+            OnDialog<Form>(m => m.DialogResult = DialogResult.Yes, "Thông báo");
             Call(editor, "btnNext_Click");
+            Assert.Equal("hai sửa", Value("SELECT content FROM chapters WHERE id = @p0", ChapterId(story, 2)));
             Until(() => editor.Text == "Editor - Chương 3: Chap 3" && Box(editor).Text == "ba");
+            Assert.Equal("ba", Value("SELECT content FROM chapters WHERE id = @p0", ChapterId(story, 3)));
             Call(editor, "btnNext_Click");
             Pump(500);
             Assert.Equal("Editor - Chương 3: Chap 3", editor.Text);

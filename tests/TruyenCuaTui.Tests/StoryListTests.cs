@@ -50,6 +50,29 @@ namespace TruyenCuaTui.Tests
         }
 
         [Fact]
+        public void StartReadsAConfigWithoutAFinalNewlineAndWithoutOneShowsTheLostConnection()
+        {
+            Start().Dispose();
+            string saved = File.ReadAllText(MyFunctions.CONFIG_PATCH);
+            try
+            {
+                File.WriteAllText(MyFunctions.CONFIG_PATCH, saved.TrimEnd('\n'));
+                ShowList().Dispose();
+                File.Delete(MyFunctions.CONFIG_PATCH);
+                MyFunctions.CONECTION_STRING = null;
+                using (frmStory list = new frmStory())
+                {
+                    list.Show();
+                    Until(() => list.Text == "Mất kết nối với máy chủ...");
+                }
+            }
+            finally
+            {
+                File.WriteAllText(MyFunctions.CONFIG_PATCH, saved);
+            }
+        }
+
+        [Fact]
         public void CreateNewAddsTheStoryWithItsSlugAndReloads()
         {
             using (frmStory list = ShowList())
