@@ -253,12 +253,7 @@ namespace TruyenCuaTui.Views
             if (this.Text.StartsWith("*"))
             {
                 if (MessageBox.Show("Bạn có muốn lưu chương này?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
-                {
-                    // The save reaches the form through Invoke, so the form stays open until it is done.
-                    Thread save = SaveChapter();
-                    while (save.IsAlive)
-                        Application.DoEvents();
-                }
+                    SaveChapterAndWait();
             }
         }
 
@@ -455,6 +450,15 @@ namespace TruyenCuaTui.Views
             return save;
         }
 
+        // The save reaches the form through Invoke, so messages are pumped until it is done: the
+        // form stays open while it saves, and the next chapter loads only after it.
+        private void SaveChapterAndWait()
+        {
+            Thread save = SaveChapter();
+            while (save.IsAlive)
+                Application.DoEvents();
+        }
+
         //Load data from database
         private void ReloadData()
         {
@@ -546,11 +550,8 @@ namespace TruyenCuaTui.Views
             {
                 if (MessageBox.Show("Bạn có muốn lưu chương này?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                 {
-                    // The save reads this chapter's id and text and ends before the other chapter
-                    // is loaded.
-                    Thread save = SaveChapter();
-                    while (save.IsAlive)
-                        Application.DoEvents();
+
+                    SaveChapterAndWait();
                 }
             }
 
@@ -591,11 +592,8 @@ namespace TruyenCuaTui.Views
             {
                 if (MessageBox.Show("Bạn có muốn lưu chương này?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                 {
-                    // The save reads this chapter's id and text and ends before the other chapter
-                    // is loaded.
-                    Thread save = SaveChapter();
-                    while (save.IsAlive)
-                        Application.DoEvents();
+
+                    SaveChapterAndWait();
                 }
             }
 
