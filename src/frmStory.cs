@@ -153,22 +153,18 @@ namespace TruyenCuaTui
                 {
                     if (lines[i].Contains("SERVER"))
                     {
-                        String[] tmp = lines[i].Split('=');
                         SERVER = lines[i].Split('=')[1];
                     }
                     if (lines[i].Contains("DATABASE"))
                     {
-                        String[] tmp = lines[i].Split('=');
                         DATABASE = lines[i].Split('=')[1];
                     }
                     if (lines[i].Contains("USER"))
                     {
-                        String[] tmp = lines[i].Split('=');
                         USER = lines[i].Split('=')[1];
                     }
                     if (lines[i].Contains("PASS"))
                     {
-                        String[] tmp = lines[i].Split('=');
                         // Splitting on '\n' leaves '\r' at the end of CRLF lines, so it is
                         // stripped from the password.
                         PASS = lines[i].Split(new[] { '=' }, 2)[1].Replace("\r", "");
