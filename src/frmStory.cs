@@ -15,10 +15,10 @@ namespace TruyenCuaTui
         public frmStory()
         {
             InitializeComponent();
-            MyFunctions.CONFIG_PATCH = Application.StartupPath.ToString() + "\\config.app";
-            MyFunctions.CONFIG_PATCH_WEBAPP = Application.StartupPath.ToString() + "\\webapp\\libs\\config_link.php";
-            MyFunctions.CONFIG_PATH_EDITOR = Application.StartupPath.ToString() + "\\resize.xml";
-            MyFunctions.CONFIG_PATH_FRM_STORY = Application.StartupPath.ToString() + "\\resize_frmStories.xml";
+            MyFunctions.CONFIG_PATCH = Application.StartupPath + "\\config.app";
+            MyFunctions.CONFIG_PATCH_WEBAPP = Application.StartupPath + "\\webapp\\libs\\config_link.php";
+            MyFunctions.CONFIG_PATH_EDITOR = Application.StartupPath + "\\resize.xml";
+            MyFunctions.CONFIG_PATH_FRM_STORY = Application.StartupPath + "\\resize_frmStories.xml";
             OpenFileConfig();
         }
         private void frmStory_Load(object sender, EventArgs e)
