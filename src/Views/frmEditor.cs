@@ -83,12 +83,12 @@ namespace TruyenCuaTui.Views
             double HH = result.Hours;
             double mm = result.Minutes;
             double ss = result.Seconds;
-            string giave = HH.ToString(), phutve = mm.ToString(), giavee = ss.ToString();
+            string hours = HH.ToString(), minutes = mm.ToString(), seconds = ss.ToString();
             // Single digits are zero-padded, so 5 becomes "05".
-            if (giave.Length == 1) giave = "0" + HH.ToString();
-            if (phutve.Length == 1) phutve = "0" + mm.ToString();
-            if (giavee.Length == 1) giavee = "0" + ss.ToString();
-            lbTime.Text = giave + ":" + phutve + ":" + giavee;
+            if (hours.Length == 1) hours = "0" + HH.ToString();
+            if (minutes.Length == 1) minutes = "0" + mm.ToString();
+            if (seconds.Length == 1) seconds = "0" + ss.ToString();
+            lbTime.Text = hours + ":" + minutes + ":" + seconds;
 
             // xóa thông báo
             CountTimeSave();
