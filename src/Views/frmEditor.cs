@@ -377,7 +377,6 @@ namespace TruyenCuaTui.Views
             new Thread(() =>
             {
 
-                string str_back_up = $" ({DateTime.Now.ToString("MM-dd-yyyy HH-mm-ss")})";
                 DirectoryInfo _inf = new DirectoryInfo(folder);
                 _inf.Create();
                 // The file name is built from chapter number and time down to the second. Two
