@@ -508,8 +508,7 @@ namespace TruyenCuaTui.Views
                 string check = MyFunctions.CreateMD5(rtxbMain.Text);
                 if (MD5_CHECK != check)
                 {
-                    string searchText = "*";
-                    if (!this.Text.StartsWith(searchText))
+                    if (!this.Text.StartsWith("*"))
                         this.Text = "*" + fullname;
                 }
                 else
@@ -637,8 +636,8 @@ namespace TruyenCuaTui.Views
 
             // Expects <width> and <height> elements, the layout SAVE_CONFIG writes. A missing
             // element or a non-integer value throws here in the constructor.
-            this.Width = int.Parse(_width[0].InnerXml.ToString());
-            this.Height = int.Parse(_height[0].InnerXml.ToString());
+            this.Width = int.Parse(_width[0].InnerXml);
+            this.Height = int.Parse(_height[0].InnerXml);
         }
 
         //config lưu file
